@@ -1,4 +1,3 @@
-using Zenvoza.Hub.Mapping.Contracts.Dtos.Common;
 
 namespace Zenvoza.Hub.Mapping.Contracts.Dtos.Admin;
 public record AliasFilter

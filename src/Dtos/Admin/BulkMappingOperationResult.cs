@@ -14,10 +14,10 @@ public record BulkMappingOperationResult
     public long? OperationId { get; init; }
 
     /// <summary>
-    /// True whenever no item failed, so a result from Failed also reports success; check
-    /// ErrorMessage as well.
+    /// True only when no item failed and no error message was given, so a result from Failed is
+    /// not a success.
     /// </summary>
-    public bool IsSuccess => FailureCount == 0;
+    public bool IsSuccess => FailureCount == 0 && ErrorMessage is null;
     public string? ErrorMessage { get; init; }
 
     /// <summary>

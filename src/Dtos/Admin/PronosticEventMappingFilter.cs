@@ -1,5 +1,4 @@
 using System;
-using Zenvoza.Hub.Mapping.Contracts.Dtos.Common;
 using Zenvoza.Hub.Mapping.Contracts.Enums;
 
 namespace Zenvoza.Hub.Mapping.Contracts.Dtos.Admin;
