@@ -16,11 +16,12 @@ public class PagingTests
     }
 
     [Fact]
-    public void PagedResult_NoItemsGivesNoPagesAndNoNext()
+    public void PagedResult_FirstPageOfNoItemsHasNoPagesAndNoNeighbours()
     {
         var page = new PagedResult<int>([], TotalCount: 0, PageNumber: 1, PageSize: 20);
 
         Assert.Equal(0, page.TotalPages);
+        Assert.False(page.HasPreviousPage);
         Assert.False(page.HasNextPage);
     }
 
