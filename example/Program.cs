@@ -6,7 +6,6 @@ using Zenvoza.Hub.Mapping.Contracts.Extensions;
 Console.WriteLine($"\"Man Utd FC\" -> \"{"Man Utd FC".NormalizeForMatching()}\"");
 Console.WriteLine($"\"LAL\" (basketball) -> \"{"LAL".NormalizeForMatching("basketball")}\"");
 Console.WriteLine($"Tip key -> \"{TipDedupKey.BuildKey(12, "Over", 2.5m, "Match", "Home", "Over 2.5 match goals")}\"");
-Console.WriteLine($"Tip key without choice -> \"{TipDedupKey.BuildKey(null, null, null, null, null, "Arsenal to win")}\"");
 var (from, to) = DateRangeCalculator.GetDateRange(DateRangePreset.ThisWeek);
 Console.WriteLine($"ThisWeek -> [{from:yyyy-MM-dd}, {to:yyyy-MM-dd})");
 Console.WriteLine($"\"NBA\" -> \"{MappingConstants.Sports.NormalizeMultiSport("NBA")}\"");
