@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace Zenvoza.Hub.Mapping.Contracts;
@@ -29,10 +30,9 @@ public static class TipDedupKey
                 choice.ToLowerInvariant()
             };
 
-            // The line uses the current culture's decimal format, so "l:2.5" and "l:2,5" can
-            // differ between hosts, and 2.5 and 2.50 give different keys.
+            // Invariant format without trailing zeros, so 2.5 and 2.50 give "l:2.5" on every host.
             if (line is not null)
-                parts.Add($"l:{line.Value}");
+                parts.Add("l:" + line.Value.ToString("0.############################", CultureInfo.InvariantCulture));
             if (!string.IsNullOrEmpty(period))
                 parts.Add("p:" + period.ToLowerInvariant());
             if (!string.IsNullOrEmpty(scope))

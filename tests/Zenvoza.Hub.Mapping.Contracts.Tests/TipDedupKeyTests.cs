@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Zenvoza.Hub.Mapping.Contracts.Tests;
 
 public class TipDedupKeyTests
@@ -7,6 +9,21 @@ public class TipDedupKeyTests
     {
         Assert.Equal("12|over|l:2.5|p:match|s:home",
             TipDedupKey.BuildKey(12, "Over", 2.5m, "Match", "Home", "Over 2.5 goals"));
+    }
+
+    [Fact]
+    public void BuildKey_SameLine_GivesSameKeyWhateverScaleOrCulture()
+    {
+        var previous = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+            Assert.Equal("12|over|l:2.5", TipDedupKey.BuildKey(12, "Over", 2.50m, null, null, ""));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = previous;
+        }
     }
 
     [Fact]
