@@ -54,5 +54,5 @@ public interface IPronosticMappingActionService
     /// <summary>
     /// Force le remapping pour plusieurs pronostics en masse
     /// </summary>
-    Task<BulkMappingOperationResult> BulkForceRemapAsync(System.Collections.Generic.IList<string> pronosticIds, CancellationToken ct = default);
+    Task<BulkMappingOperationResult> BulkForceRemapAsync(IList<string> pronosticIds, CancellationToken ct = default);
 }

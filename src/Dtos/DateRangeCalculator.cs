@@ -10,7 +10,7 @@ public static class DateRangeCalculator
     /// </summary>
     /// <param name="preset">The preset to convert.</param>
     /// <returns>A tuple containing the From and To dates.</returns>
-    public static (Nullable<DateTime> From, Nullable<DateTime> To) GetDateRange(Admin.DateRangePreset preset)
+    public static (DateTime? From, DateTime? To) GetDateRange(Admin.DateRangePreset preset)
     {
         // Ranges are computed in UTC, so "today" can differ from the admin's local date.
         var today = DateTime.UtcNow.Date;
@@ -47,7 +47,7 @@ public static class DateRangeCalculator
         // Shifts so Monday maps to 0; the +7 keeps Sunday (0) from going negative, so Sunday gives
         // 6 and its week starts six days earlier.
         var daysSinceMonday = ((int)referenceDate.DayOfWeek - (int)DayOfWeek.Monday + 7) % 7;
-        var monday = referenceDate.AddDays(-1 * daysSinceMonday);
+        var monday = referenceDate.AddDays(-daysSinceMonday);
         return (monday, monday.AddDays(7));
     }
 

@@ -166,10 +166,7 @@ public static partial class StringNormalizationExtensions
 
         if (IsFootball(sportType))
         {
-            if (!string.IsNullOrWhiteSpace(sportType))
-            {
-                result = RemoveCommonAffixes(result);
-            }
+            result = RemoveCommonAffixes(result);
         }
 
         result = NonAlphanumericRegex().Replace(result, " ");
