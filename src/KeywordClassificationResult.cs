@@ -1,17 +1,17 @@
 namespace Zenvoza.Hub.Mapping.Contracts;
 
 /// <summary>
-/// Výsledek pravidlového zařazení tipu do jednoho z katalogových bet typů.
+/// Résultat de la classification par règles d'un tip vers l'un des bet types du catalogue.
 /// </summary>
-/// <param name="BetTypeId">Externí identifikátor bet typu.</param>
-/// <param name="BetTypeCode">Extern kód bet typu (primární kategorie pronosu).</param>
-/// <param name="Choice">Výběr bet typu, např. <c>over 1.5</c>, <c>under 0.5</c>, <c>both_teams_to_score</c>.</param>
-/// <param name="MatchedPattern">Které regulární výraz matchl — pro audit / debug.</param>
-/// <param name="Line">Odparsovaná handicapová linie (např. 1.5 z <c>over 1.5 goals</c>); pro bet typy bez linie zůstává null.</param>
-/// <param name="Period">Doba zápasu (<c>match</c>, <c>first_half</c>, <c>second_half</c>); pro bet typy bez doby null.</param>
-/// <param name="Scope">Rozsah výběru (<c>inclusive</c>/<c>exclusive</c>, <c>home_team</c>, <c>away_team</c>); pro ostatní null.</param>
-/// <param name="LineMax">Horní okraj intervalu line band pro <c>highest_scoring_half</c> (např. 5 v <c>1H 3-5 goals</c>); pro ostatní null.</param>
-/// <param name="PlayerName">Jméno hráče pro player props; pro non-player props null.</param>
+/// <param name="BetTypeId">Identifiant du bet type.</param>
+/// <param name="BetTypeCode">Code du bet type (catégorie principale du pronostic).</param>
+/// <param name="Choice">Choix du bet type, par ex. <c>over 1.5</c>, <c>under 0.5</c>, <c>both_teams_to_score</c>.</param>
+/// <param name="MatchedPattern">Expression régulière qui a matché — pour l'audit / le debug.</param>
+/// <param name="Line">Ligne extraite (par ex. 1.5 de <c>over 1.5 goals</c>) ; null pour les bet types sans ligne.</param>
+/// <param name="Period">Période du match (<c>match</c>, <c>first_half</c>, <c>second_half</c>) ; null pour les bet types sans période.</param>
+/// <param name="Scope">Portée du choix (<c>inclusive</c>/<c>exclusive</c>, <c>home_team</c>, <c>away_team</c>) ; null pour les autres.</param>
+/// <param name="LineMax">Borne haute de l'intervalle de ligne pour <c>highest_scoring_half</c> (par ex. 5 dans <c>1H 3-5 goals</c>) ; null pour les autres.</param>
+/// <param name="PlayerName">Nom du joueur pour les player props ; null pour les autres.</param>
 public record KeywordClassificationResult(
     int BetTypeId,
     string BetTypeCode,
